@@ -64,12 +64,12 @@ public class adstest
 
     public void Load_Admob_InterstitialAd()
     {
-        AdmobAd.Instance().ShowInterstitialAd();
+        AdmobAd.Instance().LoadInterstitialAd(false);
     }
 
     public void Show_Admob_InterstitialAd()
     {
-        AdmobAd.Instance().LoadInterstitialAd(false);
+        AdmobAd.Instance().ShowInterstitialAd();
     }
 
     /// <summary>

@@ -34,6 +34,14 @@ public class AdsTests
     }
 
     [Fact]
+    public void AdmobInterstitialShows()
+    {
+        ads.Load_Admob_InterstitialAd();
+        ads.Show_Admob_InterstitialAd();
+        Assert.Contains("AdMob interstitial", shown.ToString());
+    }
+
+    [Fact]
     public void ChartboostShows()
     {
         ads.InitChatboost();
