@@ -28,18 +28,18 @@ public class adstest
         get
         {
             // Created on first access; every later call returns the same object.
-            if (adstest._instance == null)
+            if (_instance == null)
             {
-                adstest._instance = new adstest();
-                return adstest._instance;
+                _instance = new adstest();
+                return _instance;
             }
-            return adstest._instance;
+            return _instance;
         }
     }
 
     public void InitializeUnityAds(bool testmode = false)
     {
-        Advertisement.Initialize(this.UntiyAdId, testmode);
+        Advertisement.Initialize(UntiyAdId, testmode);
     }
 
     public void Load_Admob_Banner()
@@ -118,7 +118,7 @@ public class adstest
 
     public void InitLeatbolt()
     {
-        AppTrackerAndroid.startSession(adstest.leatboltApiKey);
+        AppTrackerAndroid.startSession(leatboltApiKey);
     }
 
     public void CacheLeatbolt()
