@@ -78,11 +78,11 @@ public class adstest
     /// </summary>
     public IEnumerator displayunityads()
     {
-        while (!Advertisement.IsReady(null))
+        while (!Advertisement.IsReady())
         {
             yield return null;
         }
-        Advertisement.Show(null, null);
+        Advertisement.Show();
         yield return null;
     }
 

@@ -10,9 +10,9 @@ namespace UnityEngine.Advertisements
 
         public static void Initialize(string id, bool testMode) => gameId = id;
 
-        public static bool IsReady(string placementId) => gameId != null;
+        public static bool IsReady(string placementId = null) => gameId != null;
 
-        public static void Show(string placementId, object options) => Console.WriteLine("Unity Ads video " + gameId);
+        public static void Show(string placementId = null, object options = null) => Console.WriteLine("Unity Ads video " + gameId);
     }
 }
 
